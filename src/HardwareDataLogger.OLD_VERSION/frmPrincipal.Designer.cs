@@ -551,6 +551,7 @@ namespace HardwareDataLogger
             this.chartRegistro.Size = new System.Drawing.Size(857, 550);
             this.chartRegistro.TabIndex = 11;
             this.chartRegistro.Text = "chart1";
+            this.chartRegistro.AxisScrollBarClicked += new System.EventHandler<System.Windows.Forms.DataVisualization.Charting.ScrollBarEventArgs>(this.chartRegistro_AxisScrollBarClicked);
             // 
             // pnlRodape
             // 

@@ -216,7 +216,6 @@ namespace HardwareDataLogger
                 frmWait = new frmWait(mensagem);
                 frmWait.Show();
                 frmWait.Update();
-                Application.Run();
                 frmWait.BringToFront();
                 frmWait.Activate();
             }
@@ -735,7 +734,7 @@ namespace HardwareDataLogger
             Cursor = Cursors.WaitCursor;
             ShowWaitWindow("Aguarde, verificando versões...");
 
-            string site = "https://updates.example/versoes/";
+            string site = Settings.Default.site_atualizacao;
             bool atualizado = false;
 
             try
@@ -784,7 +783,7 @@ namespace HardwareDataLogger
                         {
                             WebClient webClientFW = new WebClient();
                             webClientFW.DownloadFile(site + @"DLWB_v" + strConteudo[3].Substring(aux, strConteudo[3].Length - aux) + ".bin", path_aplicacao + @"DFU\\DLWB_v" + strConteudo[3].Substring(aux, strConteudo[3].Length - aux) + ".bin");
-                            strArquivoVersao[2] = strConteudo[3];
+                            strArquivoVersao[1] = strConteudo[3];
                             File.WriteAllLines(path, strArquivoVersao);
                             atualizado = true;
                         }

@@ -12,5 +12,14 @@ namespace HardwareDataLogger.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://updates.example/versoes/")]
+        public string site_atualizacao {
+            get {
+                return ((string)(this["site_atualizacao"]));
+            }
+        }
     }
 }

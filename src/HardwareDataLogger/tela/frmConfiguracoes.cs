@@ -368,7 +368,7 @@ namespace HardwareDataLogger
 
             // txtCombMaxBar
             this.txtCombMaxBar.BackColor = Color.FromArgb(17, 17, 17);
-            this.txtCombMaxBar.BorderStyle = BorderStyle.FixedSingle;
+            this.txtCombMaxBar.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtCombMaxBar.Font = new System.Drawing.Font("Courier New", 9.75F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             this.txtCombMaxBar.ForeColor = Color.White;
             this.txtCombMaxBar.Location = new Point(280, 68);
@@ -380,7 +380,7 @@ namespace HardwareDataLogger
 
             // txtCombMinBar
             this.txtCombMinBar.BackColor = Color.FromArgb(17, 17, 17);
-            this.txtCombMinBar.BorderStyle = BorderStyle.FixedSingle;
+            this.txtCombMinBar.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtCombMinBar.Font = new System.Drawing.Font("Courier New", 9.75F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             this.txtCombMinBar.ForeColor = Color.White;
             this.txtCombMinBar.Location = new Point(280, 42);
@@ -416,7 +416,7 @@ namespace HardwareDataLogger
 
             // txtCombMaxSensorV
             this.txtCombMaxSensorV.BackColor = Color.FromArgb(17, 17, 17);
-            this.txtCombMaxSensorV.BorderStyle = BorderStyle.FixedSingle;
+            this.txtCombMaxSensorV.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtCombMaxSensorV.Font = new System.Drawing.Font("Courier New", 9.75F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             this.txtCombMaxSensorV.ForeColor = Color.White;
             this.txtCombMaxSensorV.Location = new Point(114, 68);
@@ -429,7 +429,7 @@ namespace HardwareDataLogger
 
             // txtCombMinSensorV
             this.txtCombMinSensorV.BackColor = Color.FromArgb(17, 17, 17);
-            this.txtCombMinSensorV.BorderStyle = BorderStyle.FixedSingle;
+            this.txtCombMinSensorV.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtCombMinSensorV.Font = new System.Drawing.Font("Courier New", 9.75F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             this.txtCombMinSensorV.ForeColor = Color.White;
             this.txtCombMinSensorV.Location = new Point(114, 42);
@@ -486,7 +486,7 @@ namespace HardwareDataLogger
 
             // txtVelocPerimetro
             this.txtVelocPerimetro.BackColor = Color.FromArgb(17, 17, 17);
-            this.txtVelocPerimetro.BorderStyle = BorderStyle.FixedSingle;
+            this.txtVelocPerimetro.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtVelocPerimetro.Font = new System.Drawing.Font("Courier New", 9.75F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             this.txtVelocPerimetro.ForeColor = Color.White;
             this.txtVelocPerimetro.Location = new Point(153, 59);
@@ -498,7 +498,7 @@ namespace HardwareDataLogger
 
             // txtVelocPulsos
             this.txtVelocPulsos.BackColor = Color.FromArgb(17, 17, 17);
-            this.txtVelocPulsos.BorderStyle = BorderStyle.FixedSingle;
+            this.txtVelocPulsos.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtVelocPulsos.Font = new System.Drawing.Font("Courier New", 9.75F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             this.txtVelocPulsos.ForeColor = Color.White;
             this.txtVelocPulsos.Location = new Point(153, 33);
@@ -546,7 +546,7 @@ namespace HardwareDataLogger
 
             // txtOleoMaxBar
             this.txtOleoMaxBar.BackColor = Color.FromArgb(17, 17, 17);
-            this.txtOleoMaxBar.BorderStyle = BorderStyle.FixedSingle;
+            this.txtOleoMaxBar.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtOleoMaxBar.Font = new System.Drawing.Font("Courier New", 9.75F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             this.txtOleoMaxBar.ForeColor = Color.White;
             this.txtOleoMaxBar.Location = new Point(280, 68);
@@ -558,7 +558,7 @@ namespace HardwareDataLogger
 
             // txtOleoMinBar
             this.txtOleoMinBar.BackColor = Color.FromArgb(17, 17, 17);
-            this.txtOleoMinBar.BorderStyle = BorderStyle.FixedSingle;
+            this.txtOleoMinBar.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtOleoMinBar.Font = new System.Drawing.Font("Courier New", 9.75F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             this.txtOleoMinBar.ForeColor = Color.White;
             this.txtOleoMinBar.Location = new Point(280, 42);
@@ -594,7 +594,7 @@ namespace HardwareDataLogger
 
             // txtOleoMaxSensorV
             this.txtOleoMaxSensorV.BackColor = Color.FromArgb(17, 17, 17);
-            this.txtOleoMaxSensorV.BorderStyle = BorderStyle.FixedSingle;
+            this.txtOleoMaxSensorV.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtOleoMaxSensorV.Font = new System.Drawing.Font("Courier New", 9.75F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             this.txtOleoMaxSensorV.ForeColor = Color.White;
             this.txtOleoMaxSensorV.Location = new Point(114, 68);
@@ -606,7 +606,7 @@ namespace HardwareDataLogger
 
             // txtOleoMinSensorV
             this.txtOleoMinSensorV.BackColor = Color.FromArgb(17, 17, 17);
-            this.txtOleoMinSensorV.BorderStyle = BorderStyle.FixedSingle;
+            this.txtOleoMinSensorV.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtOleoMinSensorV.Font = new System.Drawing.Font("Courier New", 9.75F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             this.txtOleoMinSensorV.ForeColor = Color.White;
             this.txtOleoMinSensorV.Location = new Point(114, 42);
@@ -654,7 +654,7 @@ namespace HardwareDataLogger
 
             // txtRPM
             this.txtRPM.BackColor = Color.FromArgb(17, 17, 17);
-            this.txtRPM.BorderStyle = BorderStyle.FixedSingle;
+            this.txtRPM.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtRPM.Font = new System.Drawing.Font("Courier New", 9.75F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             this.txtRPM.ForeColor = Color.White;
             this.txtRPM.Location = new Point(154, 42);
@@ -713,7 +713,7 @@ namespace HardwareDataLogger
 
             // txtAuxMaxBar
             this.txtAuxMaxBar.BackColor = Color.FromArgb(17, 17, 17);
-            this.txtAuxMaxBar.BorderStyle = BorderStyle.FixedSingle;
+            this.txtAuxMaxBar.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtAuxMaxBar.Font = new System.Drawing.Font("Courier New", 9.75F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             this.txtAuxMaxBar.ForeColor = Color.White;
             this.txtAuxMaxBar.Location = new Point(280, 68);
@@ -725,7 +725,7 @@ namespace HardwareDataLogger
 
             // txtAuxMinBar
             this.txtAuxMinBar.BackColor = Color.FromArgb(17, 17, 17);
-            this.txtAuxMinBar.BorderStyle = BorderStyle.FixedSingle;
+            this.txtAuxMinBar.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtAuxMinBar.Font = new System.Drawing.Font("Courier New", 9.75F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             this.txtAuxMinBar.ForeColor = Color.White;
             this.txtAuxMinBar.Location = new Point(280, 42);
@@ -761,7 +761,7 @@ namespace HardwareDataLogger
 
             // txtAuxMaxSensorV
             this.txtAuxMaxSensorV.BackColor = Color.FromArgb(17, 17, 17);
-            this.txtAuxMaxSensorV.BorderStyle = BorderStyle.FixedSingle;
+            this.txtAuxMaxSensorV.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtAuxMaxSensorV.Font = new System.Drawing.Font("Courier New", 9.75F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             this.txtAuxMaxSensorV.ForeColor = Color.White;
             this.txtAuxMaxSensorV.Location = new Point(114, 68);
@@ -773,7 +773,7 @@ namespace HardwareDataLogger
 
             // txtAuxMinSensorV
             this.txtAuxMinSensorV.BackColor = Color.FromArgb(17, 17, 17);
-            this.txtAuxMinSensorV.BorderStyle = BorderStyle.FixedSingle;
+            this.txtAuxMinSensorV.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtAuxMinSensorV.Font = new System.Drawing.Font("Courier New", 9.75F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             this.txtAuxMinSensorV.ForeColor = Color.White;
             this.txtAuxMinSensorV.Location = new Point(114, 42);
