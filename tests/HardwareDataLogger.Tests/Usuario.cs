@@ -4,6 +4,9 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Diagnostics;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -26,6 +29,38 @@ namespace HardwareDataLogger.Tests
         }
 
         public static readonly string path_aplicacao = Path.GetDirectoryName(typeof(Usuario).Assembly.Location) + @"\";
+
+        public static readonly string repositorio = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(Usuario).Assembly.Location), "../../../../.."));
+
+        // The update site stand-in, served on a free port of this machine until disposed.
+        public sealed class Site : IDisposable
+        {
+            readonly Process servidor;
+            public readonly string endereco;
+
+            public Site()
+            {
+                var livre = new TcpListener(IPAddress.Loopback, 0);
+                livre.Start();
+                int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+                livre.Stop();
+                servidor = Process.Start(new ProcessStartInfo("python3", "-m http.server " + porta + " --bind 127.0.0.1 --directory " + Path.Combine(repositorio, "stubs/atualizacoes"))
+                    { UseShellExecute = false, RedirectStandardError = true });
+                servidor.BeginErrorReadLine();
+                endereco = "http://127.0.0.1:" + porta + "/versoes/";
+                for (int i = 0; i < 100; i++)
+                {
+                    try { using (new TcpClient("127.0.0.1", porta)) break; }
+                    catch (SocketException) { Thread.Sleep(100); }
+                }
+            }
+
+            public void Dispose()
+            {
+                if (!servidor.HasExited) servidor.Kill();
+                servidor.WaitForExit();
+            }
+        }
 
         // A fresh logger memory: the logger writes its factory blocks on first contact, then the records follow.
         public static string Memoria(params byte[][] registros)
@@ -60,6 +95,7 @@ namespace HardwareDataLogger.Tests
         public static frmPrincipal AbrePrograma()
         {
             var tela = new frmPrincipal();
+            tela.Disposed += (s, e) => Application.DoEvents(); // sends the window's destruction to the X server now
             tela.Show();
             Application.DoEvents();
             return tela;
