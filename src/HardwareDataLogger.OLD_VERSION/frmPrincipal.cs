@@ -538,7 +538,7 @@ namespace HardwareDataLogger
 
                     if (leitura_chart.tempo_formatado != time)
                     {
-                        foreach (var item in registro.leituras.Where(value => value.tempo_formatado == time))
+                        foreach (var item in registro.leituras.Where(value => value.numero_arquivo == ultima_leitura_selecionada && value.tempo_formatado == time))
                         {
                             leitura_chart = item;
 
@@ -643,8 +643,15 @@ namespace HardwareDataLogger
         {
             if(HardwareLibrary.Pergunta(null, "Todos os dados do DataLogger serão excluídos, confirma exclusão ?"))
             {
-                USB_Comunicacao.clear_data_logger();
-                HardwareLibrary.Informa("DataLogger limpo com sucesso !");
+                try
+                {
+                    USB_Comunicacao.clear_data_logger();
+                    HardwareLibrary.Informa("DataLogger limpo com sucesso !");
+                }
+                catch
+                {
+                    HardwareLibrary.InformaErro("DataLogger não está conectado !");
+                }
             }
 
             BringToFront();
@@ -805,7 +812,17 @@ namespace HardwareDataLogger
                             File.Move(path_exe, uppath);
 
                             WebClient webClientSoft = new WebClient();
-                            webClientSoft.DownloadFile(site + @"HardwareDataLogger.exe", path_exe);
+                            try
+                            {
+                                webClientSoft.DownloadFile(site + @"HardwareDataLogger.exe", path_exe);
+                            }
+                            catch
+                            {
+                                //Devolve o executável renomeado
+                                File.Delete(path_exe);
+                                File.Move(uppath, path_exe);
+                                throw;
+                            }
 
                             strArquivoVersao[3] = strConteudo[1];
                             File.WriteAllLines(path, strArquivoVersao);

@@ -274,6 +274,7 @@ namespace HardwareDataLogger
             } 
             catch 
             {
+                readBuffer = null;
                 if(fechar_conexao == true) 
                     close_conexao();
             }
@@ -597,7 +598,9 @@ namespace HardwareDataLogger
                                   + addr_l.ToString();
                 
                 byte[] buffer = new byte[60];
-                Array.Copy(send_comando(command, 60, 1, false), 7, buffer, 0, 47);
+                byte[] resposta = send_comando(command, 60, 1, false);
+                if (resposta == null) return null;
+                Array.Copy(resposta, 7, buffer, 0, 47);
 
 
                 Leitura reading = HardwareLibrary.parse_Leitura(buffer);

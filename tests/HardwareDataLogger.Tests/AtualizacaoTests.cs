@@ -21,7 +21,7 @@ namespace HardwareDataLogger.Tests
         }
 
         [Fact]
-        public void F11_sem_versao_nova_ou_sem_site_nao_atualiza()
+        public void F11_sem_versao_nova_sem_site_ou_sem_o_programa_novo_nao_atualiza()
         {
             Usuario.Memoria();
             using (var site = new Usuario.Site())
@@ -34,6 +34,17 @@ namespace HardwareDataLogger.Tests
                 Assert.Equal(new[] { "Não foi possível realizar a operação, tente novamente mais tarde!", "Não há novas atualizações disponíveis!" },
                     Usuario.Executa(() => Usuario.Tecla(tela, Keys.F11)));
                 Assert.Equal("VERSAO_ATUAL_FW=2.27", File.ReadAllLines(Usuario.path_aplicacao + "config.ini")[1]);
+
+                // a site that offers a newer program and fails to send it: the program stays where it was
+                string pasta = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "versoes")).FullName;
+                File.WriteAllText(Path.Combine(pasta, "versoes.txt"), "[DATALOGGER]\r\nVERSAO_ATUAL_SW=2.0.0.9\r\n[DATALOGGERUPDATE]\r\nVERSAO_ATUAL_FW=2.27\r\n");
+                using (var sem_programa = new Usuario.Site(Path.GetDirectoryName(pasta)))
+                {
+                    Site(sem_programa.endereco);
+                    Assert.Equal(new[] { "Não foi possível realizar a operação, tente novamente mais tarde!", "Não há novas atualizações disponíveis!" },
+                        Usuario.Executa(() => Usuario.Tecla(tela, Keys.F11)));
+                }
+                Assert.True(File.Exists(System.Reflection.Assembly.GetEntryAssembly().Location));
             }
         }
 

@@ -25,6 +25,8 @@ namespace HardwareDataLogger.Tests
                 });
                 Assert.Equal("0.50 10.00 1.85 3000", lido);
                 Assert.Equal(new[] { "Confirma o envio das configurações ?", "Configurações enviadas com sucesso !" }, mensagens);
+                Assert.Equal(12.5, frmPrincipal.configuracoes.pressao_comb_max_sensor_bar);
+                Assert.Equal(0.75, frmPrincipal.configuracoes.pressao_oleo_min_sensor_v);
 
                 Usuario.Executa(() => Usuario.Tecla(tela, Keys.F5), d =>
                 {

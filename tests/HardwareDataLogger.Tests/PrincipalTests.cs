@@ -67,6 +67,20 @@ namespace HardwareDataLogger.Tests
         }
 
         [Fact]
+        public void F1_e_F10_com_o_logger_desligado_nao_leem_nem_limpam()
+        {
+            Usuario.Memoria();
+            Environment.SetEnvironmentVariable("DATALOGGER_MEMORIA", null);
+            using (var tela = Usuario.AbrePrograma())
+            {
+                Assert.Equal(new[] { "Confirma a leitura ?" }, Usuario.Executa(() => Usuario.Tecla(tela, Keys.F1)));
+                Assert.Empty(Botoes(tela));
+                Assert.Equal(new[] { "Todos os dados do DataLogger serão excluídos, confirma exclusão ?", "DataLogger não está conectado !" },
+                    Usuario.Executa(() => Usuario.Tecla(tela, Keys.F10)));
+            }
+        }
+
+        [Fact]
         public void F3_e_F4_salvam_arquivos_hdr_que_F2_abre()
         {
             Usuario.Memoria(duas_leituras);
@@ -114,6 +128,18 @@ namespace HardwareDataLogger.Tests
                 Usuario.Executa(() => Usuario.Tecla(tela, Keys.F1));
                 var grafico = Usuario.Campo<Chart>(tela, "chartRegistro");
                 var eixo = grafico.ChartAreas[0].AxisX;
+                Action<double> passa_o_mouse = segundos =>
+                {
+                    int x = Enumerable.Range(0, grafico.Width).First(p => DateTime.FromOADate(eixo.PixelPositionToValue(p)).TimeOfDay.TotalSeconds >= segundos);
+                    Usuario.Chama(tela, "chartRegistro_MouseMove", grafico, new MouseEventArgs(MouseButtons.None, 0, x, grafico.Height / 2, 0));
+                };
+
+                // the run picked shows its own readings, not the other run's at the same time
+                var botoes = Usuario.Campo<FlowLayoutPanel>(tela, "pnlArquivos").Controls;
+                Usuario.Chama(tela, "EventoBotaoLeitura", botoes[0], EventArgs.Empty);
+                passa_o_mouse(1.0);
+                Assert.Equal("1000 RPM", Texto(tela, "lblRotacao"));
+                Usuario.Chama(tela, "EventoBotaoLeitura", botoes[1], EventArgs.Empty);
 
                 Usuario.Campo<CheckBox>(tela, "chkRotacao").Checked = false;
                 Assert.False(grafico.Series["SeriesRotacao"].Enabled);
@@ -127,8 +153,7 @@ namespace HardwareDataLogger.Tests
                 Usuario.Chama(tela, "chartRegistro_MouseWheel", grafico, new MouseEventArgs(MouseButtons.None, 0, meio, grafico.Height / 2, -120));
                 Assert.Equal(inteiro, eixo.ScaleView.ViewMaximum - eixo.ScaleView.ViewMinimum, 9);
 
-                int x = Enumerable.Range(0, grafico.Width).First(p => DateTime.FromOADate(eixo.PixelPositionToValue(p)).TimeOfDay.TotalSeconds >= 1.1);
-                Usuario.Chama(tela, "chartRegistro_MouseMove", grafico, new MouseEventArgs(MouseButtons.None, 0, x, grafico.Height / 2, 0));
+                passa_o_mouse(1.1);
                 Assert.Equal("00:01:100", Texto(tela, "lblTempoAtual"));
                 Assert.Equal("2100 RPM", Texto(tela, "lblRotacao"));
                 Assert.Equal("-0.56bar", Texto(tela, "lblPressaoAdmissao"));

@@ -38,13 +38,13 @@ namespace HardwareDataLogger.Tests
             readonly Process servidor;
             public readonly string endereco;
 
-            public Site()
+            public Site(string pasta = null)
             {
                 var livre = new TcpListener(IPAddress.Loopback, 0);
                 livre.Start();
                 int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
                 livre.Stop();
-                servidor = Process.Start(new ProcessStartInfo("python3", "-m http.server " + porta + " --bind 127.0.0.1 --directory " + Path.Combine(repositorio, "stubs/atualizacoes"))
+                servidor = Process.Start(new ProcessStartInfo("python3", "-m http.server " + porta + " --bind 127.0.0.1 --directory " + (pasta ?? Path.Combine(repositorio, "stubs/atualizacoes")))
                     { UseShellExecute = false, RedirectStandardError = true });
                 servidor.BeginErrorReadLine();
                 endereco = "http://127.0.0.1:" + porta + "/versoes/";

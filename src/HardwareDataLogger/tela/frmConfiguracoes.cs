@@ -8,6 +8,7 @@ using System.Media;
 using System.IO.Ports;
 using System.Drawing;
 using System.ComponentModel;
+using System.Globalization;
 
 namespace HardwareDataLogger
 {
@@ -241,24 +242,24 @@ namespace HardwareDataLogger
                     USB_Comunicacao.close_conexao();
 
                     // Atualiza objeto de configurações
-                    frmPrincipal.configuracoes.pressao_comb_min_sensor_v = Double.Parse(txtCombMinSensorV.Text);
-                    frmPrincipal.configuracoes.pressao_comb_max_sensor_v = Double.Parse(txtCombMaxSensorV.Text);
-                    frmPrincipal.configuracoes.pressao_comb_min_sensor_bar = Double.Parse(txtCombMinBar.Text);
-                    frmPrincipal.configuracoes.pressao_comb_max_sensor_bar = Double.Parse(txtCombMaxBar.Text);
+                    frmPrincipal.configuracoes.pressao_comb_min_sensor_v = Double.Parse(txtCombMinSensorV.Text, CultureInfo.InvariantCulture);
+                    frmPrincipal.configuracoes.pressao_comb_max_sensor_v = Double.Parse(txtCombMaxSensorV.Text, CultureInfo.InvariantCulture);
+                    frmPrincipal.configuracoes.pressao_comb_min_sensor_bar = Double.Parse(txtCombMinBar.Text, CultureInfo.InvariantCulture);
+                    frmPrincipal.configuracoes.pressao_comb_max_sensor_bar = Double.Parse(txtCombMaxBar.Text, CultureInfo.InvariantCulture);
 
-                    frmPrincipal.configuracoes.pressao_oleo_min_sensor_v = Double.Parse(txtOleoMinSensorV.Text);
-                    frmPrincipal.configuracoes.pressao_oleo_max_sensor_v = Double.Parse(txtOleoMaxSensorV.Text);
-                    frmPrincipal.configuracoes.pressao_oleo_min_sensor_bar = Double.Parse(txtOleoMinBar.Text);
-                    frmPrincipal.configuracoes.pressao_oleo_max_sensor_bar = Double.Parse(txtOleoMaxBar.Text);
+                    frmPrincipal.configuracoes.pressao_oleo_min_sensor_v = Double.Parse(txtOleoMinSensorV.Text, CultureInfo.InvariantCulture);
+                    frmPrincipal.configuracoes.pressao_oleo_max_sensor_v = Double.Parse(txtOleoMaxSensorV.Text, CultureInfo.InvariantCulture);
+                    frmPrincipal.configuracoes.pressao_oleo_min_sensor_bar = Double.Parse(txtOleoMinBar.Text, CultureInfo.InvariantCulture);
+                    frmPrincipal.configuracoes.pressao_oleo_max_sensor_bar = Double.Parse(txtOleoMaxBar.Text, CultureInfo.InvariantCulture);
 
-                    frmPrincipal.configuracoes.pressao_aux_min_sensor_v = Double.Parse(txtAuxMinSensorV.Text);
-                    frmPrincipal.configuracoes.pressao_aux_max_sensor_v = Double.Parse(txtAuxMaxSensorV.Text);
-                    frmPrincipal.configuracoes.pressao_aux_min_sensor_bar = Double.Parse(txtAuxMinBar.Text);
-                    frmPrincipal.configuracoes.pressao_aux_max_sensor_bar = Double.Parse(txtAuxMaxBar.Text);
+                    frmPrincipal.configuracoes.pressao_aux_min_sensor_v = Double.Parse(txtAuxMinSensorV.Text, CultureInfo.InvariantCulture);
+                    frmPrincipal.configuracoes.pressao_aux_max_sensor_v = Double.Parse(txtAuxMaxSensorV.Text, CultureInfo.InvariantCulture);
+                    frmPrincipal.configuracoes.pressao_aux_min_sensor_bar = Double.Parse(txtAuxMinBar.Text, CultureInfo.InvariantCulture);
+                    frmPrincipal.configuracoes.pressao_aux_max_sensor_bar = Double.Parse(txtAuxMaxBar.Text, CultureInfo.InvariantCulture);
 
-                    frmPrincipal.configuracoes.veloc_pulsos_por_volta = Double.Parse(txtVelocPulsos.Text);
-                    frmPrincipal.configuracoes.veloc_perimetro = Double.Parse(txtVelocPerimetro.Text);
-                    frmPrincipal.configuracoes.start_rpm = Double.Parse(txtRPM.Text);
+                    frmPrincipal.configuracoes.veloc_pulsos_por_volta = Double.Parse(txtVelocPulsos.Text, CultureInfo.InvariantCulture);
+                    frmPrincipal.configuracoes.veloc_perimetro = Double.Parse(txtVelocPerimetro.Text, CultureInfo.InvariantCulture);
+                    frmPrincipal.configuracoes.start_rpm = Double.Parse(txtRPM.Text, CultureInfo.InvariantCulture);
 
                     HardwareLibrary.Informa("Configurações enviadas com sucesso !", false);
                 }
