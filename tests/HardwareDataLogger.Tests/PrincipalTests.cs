@@ -69,8 +69,7 @@ namespace HardwareDataLogger.Tests
         [Fact]
         public void F1_e_F10_com_o_logger_desligado_nao_leem_nem_limpam()
         {
-            Usuario.Memoria();
-            Environment.SetEnvironmentVariable("DATALOGGER_MEMORIA", null);
+            Usuario.SemLogger();
             using (var tela = Usuario.AbrePrograma())
             {
                 Assert.Equal(new[] { "Confirma a leitura ?" }, Usuario.Executa(() => Usuario.Tecla(tela, Keys.F1)));

@@ -79,7 +79,6 @@ namespace HardwareDataLogger.Tests
         {
             Memoria();
             Environment.SetEnvironmentVariable("DATALOGGER_MEMORIA", null);
-            USB_Comunicacao.readBuffer = null;
         }
 
         // A record in parse_Leitura's layout: 16-bit big-endian fields, in the order of the layout comment.
