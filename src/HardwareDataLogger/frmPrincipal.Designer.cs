@@ -74,7 +74,7 @@ namespace HardwareDataLogger
             this.lblTempoAtual = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.pnlDireito = new System.Windows.Forms.Panel();
-            this.pnlFatorLamba = new System.Windows.Forms.Panel();
+            this.pnlFatorLambda = new System.Windows.Forms.Panel();
             this.lblFatorLambda = new System.Windows.Forms.Label();
             this.chkFatorLambda = new System.Windows.Forms.CheckBox();
             this.pnlVelocidade = new System.Windows.Forms.Panel();
@@ -138,7 +138,7 @@ namespace HardwareDataLogger
             ((System.ComponentModel.ISupportInitialize)(this.chartRegistro)).BeginInit();
             this.pnlRodape.SuspendLayout();
             this.pnlDireito.SuspendLayout();
-            this.pnlFatorLamba.SuspendLayout();
+            this.pnlFatorLambda.SuspendLayout();
             this.pnlVelocidade.SuspendLayout();
             this.pnlTPS.SuspendLayout();
             this.pnlTIB2.SuspendLayout();
@@ -247,7 +247,7 @@ namespace HardwareDataLogger
             this.btnLerDataLogger.Text = "F1\r\nLer DataLogger";
             this.btnLerDataLogger.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.btnLerDataLogger.UseVisualStyleBackColor = false;
-            this.btnLerDataLogger.Click += new System.EventHandler(this.btnLerDataLogger_Click_1);
+            this.btnLerDataLogger.Click += new System.EventHandler(this.btnLerDataLogger_Click);
             // 
             // btnAbrirArquivo
             // 
@@ -629,7 +629,7 @@ namespace HardwareDataLogger
             // pnlDireito
             // 
             this.pnlDireito.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pnlDireito.Controls.Add(this.pnlFatorLamba);
+            this.pnlDireito.Controls.Add(this.pnlFatorLambda);
             this.pnlDireito.Controls.Add(this.pnlVelocidade);
             this.pnlDireito.Controls.Add(this.pnlTPS);
             this.pnlDireito.Controls.Add(this.pnlTIB2);
@@ -653,16 +653,16 @@ namespace HardwareDataLogger
             this.pnlDireito.Size = new System.Drawing.Size(290, 593);
             this.pnlDireito.TabIndex = 6;
             // 
-            // pnlFatorLamba
+            // pnlFatorLambda
             // 
-            this.pnlFatorLamba.Controls.Add(this.lblFatorLambda);
-            this.pnlFatorLamba.Controls.Add(this.chkFatorLambda);
-            this.pnlFatorLamba.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pnlFatorLamba.Font = new System.Drawing.Font("Courier New", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.pnlFatorLamba.Location = new System.Drawing.Point(0, 357);
-            this.pnlFatorLamba.Name = "pnlFatorLamba";
-            this.pnlFatorLamba.Size = new System.Drawing.Size(288, 21);
-            this.pnlFatorLamba.TabIndex = 19;
+            this.pnlFatorLambda.Controls.Add(this.lblFatorLambda);
+            this.pnlFatorLambda.Controls.Add(this.chkFatorLambda);
+            this.pnlFatorLambda.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlFatorLambda.Font = new System.Drawing.Font("Courier New", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pnlFatorLambda.Location = new System.Drawing.Point(0, 357);
+            this.pnlFatorLambda.Name = "pnlFatorLambda";
+            this.pnlFatorLambda.Size = new System.Drawing.Size(288, 21);
+            this.pnlFatorLambda.TabIndex = 19;
             // 
             // lblFatorLambda
             // 
@@ -1358,7 +1358,7 @@ namespace HardwareDataLogger
             this.Text = "Hardware DataLogger";
             this.Theme = MetroFramework.MetroThemeStyle.Dark;
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Shown += new System.EventHandler(this.frmPrincipal_ShownAsync);
+            this.Shown += new System.EventHandler(this.frmPrincipal_Shown);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmPrincipal_KeyUp);
             ((System.ComponentModel.ISupportInitialize)(this.metroStyleManager)).EndInit();
             this.pnlDetalhes.ResumeLayout(false);
@@ -1367,8 +1367,8 @@ namespace HardwareDataLogger
             ((System.ComponentModel.ISupportInitialize)(this.chartRegistro)).EndInit();
             this.pnlRodape.ResumeLayout(false);
             this.pnlDireito.ResumeLayout(false);
-            this.pnlFatorLamba.ResumeLayout(false);
-            this.pnlFatorLamba.PerformLayout();
+            this.pnlFatorLambda.ResumeLayout(false);
+            this.pnlFatorLambda.PerformLayout();
             this.pnlVelocidade.ResumeLayout(false);
             this.pnlVelocidade.PerformLayout();
             this.pnlTPS.ResumeLayout(false);
@@ -1474,7 +1474,7 @@ namespace HardwareDataLogger
         private System.Windows.Forms.FlowLayoutPanel pnlArquivos;
         private System.Windows.Forms.SaveFileDialog save_file_dialog;
         private System.Windows.Forms.Button btnZerarLogger;
-        private System.Windows.Forms.Panel pnlFatorLamba;
+        private System.Windows.Forms.Panel pnlFatorLambda;
         private System.Windows.Forms.Label lblFatorLambda;
         private System.Windows.Forms.CheckBox chkFatorLambda;
         private System.Windows.Forms.Button btnSalvarTodos;

@@ -199,7 +199,7 @@ namespace HardwareDataLogger
             lblVelocidade.Text = string.Empty;
         }
 
-        private void frmPrincipal_ShownAsync(object sender, EventArgs e)
+        private void frmPrincipal_Shown(object sender, EventArgs e)
         {
             //Forçar a correção do bug de splash transparente
             Hide();
@@ -605,7 +605,7 @@ namespace HardwareDataLogger
             LoadGrafico((int)(sender as Label).Tag);
         }
 
-        private void btnLerDataLogger_Click_1(object sender, EventArgs e)
+        private void btnLerDataLogger_Click(object sender, EventArgs e)
         {
             if (HardwareLibrary.Pergunta(null, "Confirma a leitura ?"))
             {
