@@ -687,46 +687,46 @@ namespace HardwareDataLogger
 
         private void frmPrincipal_KeyUp(object sender, KeyEventArgs e)
         {
-            switch (e.KeyValue)
+            switch (e.KeyCode)
             {
                     //F1 - Ler Logger
-                case 112:
+                case Keys.F1:
                     btnLerDataLogger.PerformClick();
                     break;
                     //F2 - Abrir Arquivo
-                case 113:
+                case Keys.F2:
                     btnAbrirArquivo.PerformClick();
                     break;
                     //F3 - Salvar Leitura
-                case 114:
+                case Keys.F3:
                     btnSalvarArquivo.PerformClick();
                     break;
                     //F4 - Salvar Todas Leitura
-                case 115:
+                case Keys.F4:
                     btnSalvarTodos.PerformClick();
                     break;
                     //F5 - Abrir Configuração
-                case 116:
+                case Keys.F5:
                     btnConfiguracoes.PerformClick();
                     break;
                 //F10 - Limpar DataLogger
-                case 121:
+                case Keys.F10:
                     btnZerarLogger.PerformClick();
                     break;
                 //F11 - Verificar Atualização
-                case 122:
+                case Keys.F11:
                     btnVerificarAtualizacao.PerformClick();
                     break;
                 //F12 - Atualizar Firmware
-                case 123:
+                case Keys.F12:
                     btnAtualizarFirmware.PerformClick();
                     break;
                 //R - Reiniciar Programa
-                case 82:
+                case Keys.R:
                     Application.Restart();
                     break;
                 //G - Abrir grid
-                case 71:
+                case Keys.G:
                     if (ultima_leitura_selecionada > 0)
                     {
                         var leitura_atual = registro.leituras.Where(value => value.numero_arquivo == ultima_leitura_selecionada).ToList();

@@ -174,7 +174,7 @@ namespace HardwareDataLogger
         {
             TextBox mtxt = sender as TextBox;
 
-            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != ',')
+            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back && e.KeyChar != '.' && e.KeyChar != ',')
             {
                 e.Handled = true;
                 return;
