@@ -645,7 +645,7 @@ namespace HardwareDataLogger
 
             int val1 = (int)Math.Round(outFuelMinDouble);
             int val1_l = val1 & 0xFF;
-            int val1_h = (int)(val1 >> 8) & 0xFF;
+            int val1_h = (val1 >> 8) & 0xFF;
 
 
             float outFuelMaxDouble = 0;
@@ -654,7 +654,7 @@ namespace HardwareDataLogger
 
             int val2 = (int)Math.Round(outFuelMaxDouble);
             int val2_l = val2 & 0xFF;
-            int val2_h = (int)(val2 >> 8) & 0xFF;
+            int val2_h = (val2 >> 8) & 0xFF;
 
 
             float minFuelSensorDouble = 0;
@@ -663,7 +663,7 @@ namespace HardwareDataLogger
 
             int val3 = (int)Math.Round(minFuelSensorDouble);
             int val3_l = val3 & 0xFF;
-            int val3_h = (int)(val3 >> 8) & 0xFF;
+            int val3_h = (val3 >> 8) & 0xFF;
 
 
 
@@ -673,7 +673,7 @@ namespace HardwareDataLogger
 
             int val4 = (int)Math.Round(maxFuelSensorDouble);
             int val4_l = val4 & 0xFF;
-            int val4_h = (int)(val4 >> 8) & 0xFF;
+            int val4_h = (val4 >> 8) & 0xFF;
 
 
             string comandoSend = "67,78,71,1,0,2," + val1_h.ToString() + "," + val1_l.ToString() + "," + val2_h.ToString() + "," + val2_l.ToString()
@@ -690,7 +690,7 @@ namespace HardwareDataLogger
 
             int val1 = (int)Math.Round(outOilMinDouble);
             int val1_l = val1 & 0xFF;
-            int val1_h = (int)(val1 >> 8) & 0xFF;
+            int val1_h = (val1 >> 8) & 0xFF;
 
 
             float outAuxPressureMaxDouble = 0;
@@ -699,7 +699,7 @@ namespace HardwareDataLogger
 
             int val2 = (int)Math.Round(outAuxPressureMaxDouble);
             int val2_l = val2 & 0xFF;
-            int val2_h = (int)(val2 >> 8) & 0xFF;
+            int val2_h = (val2 >> 8) & 0xFF;
 
 
             float minAuxPressureDouble = 0;
@@ -708,7 +708,7 @@ namespace HardwareDataLogger
 
             int val3 = (int)Math.Round(minAuxPressureDouble);
             int val3_l = val3 & 0xFF;
-            int val3_h = (int)(val3 >> 8) & 0xFF;
+            int val3_h = (val3 >> 8) & 0xFF;
 
 
 
@@ -718,7 +718,7 @@ namespace HardwareDataLogger
 
             int val4 = (int)Math.Round(maxAuxPressureDouble);
             int val4_l = val4 & 0xFF;
-            int val4_h = (int)(val4 >> 8) & 0xFF;
+            int val4_h = (val4 >> 8) & 0xFF;
 
 
             string comandoSend = "67,78,71,1,0,3," + val1_h.ToString() + "," + val1_l.ToString() + "," + val2_h.ToString() + "," + val2_l.ToString()
@@ -735,7 +735,7 @@ namespace HardwareDataLogger
 
             int val1 = (int)Math.Round(outAuxPressureMinDouble);
             int val1_l = val1 & 0xFF;
-            int val1_h = (int)(val1 >> 8) & 0xFF;
+            int val1_h = (val1 >> 8) & 0xFF;
 
 
             float outAuxPressureMaxDouble = 0;
@@ -744,7 +744,7 @@ namespace HardwareDataLogger
 
             int val2 = (int)Math.Round(outAuxPressureMaxDouble);
             int val2_l = val2 & 0xFF;
-            int val2_h = (int)(val2 >> 8) & 0xFF;
+            int val2_h = (val2 >> 8) & 0xFF;
 
 
             float minAuxPressureDouble = 0;
@@ -753,7 +753,7 @@ namespace HardwareDataLogger
 
             int val3 = (int)Math.Round(minAuxPressureDouble);
             int val3_l = val3 & 0xFF;
-            int val3_h = (int)(val3 >> 8) & 0xFF;
+            int val3_h = (val3 >> 8) & 0xFF;
 
 
 
@@ -763,7 +763,7 @@ namespace HardwareDataLogger
 
             int val4 = (int)Math.Round(maxAuxPressureDouble);
             int val4_l = val4 & 0xFF;
-            int val4_h = (int)(val4 >> 8) & 0xFF;
+            int val4_h = (val4 >> 8) & 0xFF;
 
 
             string comandoSend = "67,78,71,1,0,7," + val1_h.ToString() + "," + val1_l.ToString() + "," + val2_h.ToString() + "," + val2_l.ToString()
@@ -780,7 +780,7 @@ namespace HardwareDataLogger
 
             int val4 = pulsesDouble;
             int val4_l = val4 & 0xFF;
-            int val4_h = (int)(val4 >> 8) & 0xFF;
+            int val4_h = (val4 >> 8) & 0xFF;
 
 
             float voltaDouble = 0;
@@ -790,7 +790,7 @@ namespace HardwareDataLogger
 
             int val5 = (int)Math.Round(voltaDouble);
             int val5_l = val5 & 0xFF;
-            int val5_h = (int)(val5 >> 8) & 0xFF;
+            int val5_h = (val5 >> 8) & 0xFF;
 
             string comandoSend = "67,78,71,1,0,4," + 
                 val4_h.ToString() + "," + 
@@ -808,7 +808,7 @@ namespace HardwareDataLogger
                 idx = int.Parse(idxStr);
 
             int idx_l = idx & 0xFF;
-            int idx_h = (int)(idx >> 8) & 0xFF;
+            int idx_h = (idx >> 8) & 0xFF;
 
             string comandoSend = "67,78,71,1,0,6," + idx_h.ToString() + "," + idx_l.ToString();
 

@@ -509,7 +509,7 @@ namespace HardwareDataLogger
                 try
                 {
                     dblXValue = chartRegistro.ChartAreas[0].AxisX.PixelPositionToValue(e.Location.X);
-                    var eventLocation = new System.Drawing.Point((int)e.X, (int)e.Y);
+                    var eventLocation = new System.Drawing.Point(e.X, e.Y);
                     
                     chartRegistro.ChartAreas[0].CursorX.SetCursorPixelPosition(eventLocation, true);
 
@@ -765,7 +765,7 @@ namespace HardwareDataLogger
                 using (WebResponse objResposta = wrGETURL.GetResponse())
                 {
                     Stream objStream = objResposta.GetResponseStream();
-                    string[] strConteudo = new StreamReader(objStream).ReadToEnd().ToString().Replace("\r\n", ",").Split(',');
+                    string[] strConteudo = new StreamReader(objStream).ReadToEnd().Replace("\r\n", ",").Split(',');
                     objStream.Close();
                     objResposta.Close();
 
