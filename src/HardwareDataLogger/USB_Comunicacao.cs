@@ -132,8 +132,6 @@ namespace HardwareDataLogger
 
                 byte[] buffer_comando = Encoding.UTF8.GetBytes(buffer_string);
 
-                byte[] buffer_comando_padrao = Encoding.Default.GetBytes(comando);
-
                 //Comandos que tem que ter obrigatoriamente 16 bytes
                 if (Encoding.UTF8.GetBytes(buffer_string).Length >= 16)
                 {
@@ -581,7 +579,6 @@ namespace HardwareDataLogger
             List<Leitura> readings = new List<Leitura>();
 
             bool read_request_was_sucessful = false;
-            int pkts = 0;
 
              // unblock read
             send_pass_to_unblock();
@@ -591,7 +588,6 @@ namespace HardwareDataLogger
                 int addr_l = count & 0xFF;
                 int addr_h = (count >> 8) & 0xFF;
                 
-                pkts++;
 		        //##### Endereços Baixo e Alto #####
                 string command = "82,81,84,0,0,5,"
                                   + addr_h.ToString() + ","

@@ -504,7 +504,7 @@ namespace HardwareDataLogger
 
             if (chartRegistro.Series[0].Points.Count > 0)
             {
-                double dblXValue = new double();
+                double dblXValue;
 
                 try
                 {
@@ -669,8 +669,7 @@ namespace HardwareDataLogger
 
                     if (save_file_dialog.ShowDialog() == DialogResult.OK)
                     {
-                        var registro_arquivo = registro.leituras;
-                        File.WriteAllText(save_file_dialog.FileName, JsonConvert.SerializeObject(registro_arquivo, Formatting.Indented));
+                        File.WriteAllText(save_file_dialog.FileName, JsonConvert.SerializeObject(registro.leituras, Formatting.Indented));
                         HardwareLibrary.Informa("Arquivo salvo com sucesso !");
                     }
                 }
