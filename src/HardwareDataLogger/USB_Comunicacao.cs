@@ -689,30 +689,30 @@ namespace HardwareDataLogger
             int val1_h = (val1 >> 8) & 0xFF;
 
 
-            float outAuxPressureMaxDouble = 0;
+            float outOilMaxDouble = 0;
             if ((outOilMax != null) && (outOilMax != String.Empty))
-                outAuxPressureMaxDouble = float.Parse(outOilMax);
+                outOilMaxDouble = float.Parse(outOilMax);
 
-            int val2 = (int)Math.Round(outAuxPressureMaxDouble);
+            int val2 = (int)Math.Round(outOilMaxDouble);
             int val2_l = val2 & 0xFF;
             int val2_h = (val2 >> 8) & 0xFF;
 
 
-            float minAuxPressureDouble = 0;
+            float minOilSensorDouble = 0;
             if ((minOilSensor != null) && (minOilSensor != String.Empty))
-                minAuxPressureDouble = float.Parse(minOilSensor);
+                minOilSensorDouble = float.Parse(minOilSensor);
 
-            int val3 = (int)Math.Round(minAuxPressureDouble);
+            int val3 = (int)Math.Round(minOilSensorDouble);
             int val3_l = val3 & 0xFF;
             int val3_h = (val3 >> 8) & 0xFF;
 
 
 
-            float maxAuxPressureDouble = 0;
+            float maxOilSensorDouble = 0;
             if ((maxOilSensor != null) && (maxOilSensor != String.Empty))
-                maxAuxPressureDouble = float.Parse(maxOilSensor);
+                maxOilSensorDouble = float.Parse(maxOilSensor);
 
-            int val4 = (int)Math.Round(maxAuxPressureDouble);
+            int val4 = (int)Math.Round(maxOilSensorDouble);
             int val4_l = val4 & 0xFF;
             int val4_h = (val4 >> 8) & 0xFF;
 
@@ -770,11 +770,11 @@ namespace HardwareDataLogger
 
         public static string send_setup_pulse_per_lap(string pulse, string volta)
         {
-            int pulsesDouble = 0;
+            int pulses = 0;
             if ((pulse != null) && (pulse != String.Empty))
-                pulsesDouble = int.Parse(pulse);
+                pulses = int.Parse(pulse);
 
-            int val4 = pulsesDouble;
+            int val4 = pulses;
             int val4_l = val4 & 0xFF;
             int val4_h = (val4 >> 8) & 0xFF;
 
