@@ -5,6 +5,7 @@ using LibUsbDotNet;
 using LibUsbDotNet.Main;
 using Newtonsoft.Json;
 using System.Threading;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace HardwareDataLogger
@@ -32,6 +33,7 @@ namespace HardwareDataLogger
                         if (usbRegistry.Open(out MyUsbDevice))
                         {
                             identify_dispositivo = MyUsbDevice.Info.ToString().Split();
+                            MyUsbDevice.Close();
                         }
                     }
                     UsbDevice.Exit();
@@ -237,11 +239,11 @@ namespace HardwareDataLogger
                 do
                 {
                     UsbTransfer usbReadTransfer;
-                    if (usbEndpointReader.SubmitAsyncTransfer(readBuffer, 0, readBuffer.Length, 15, out usbReadTransfer) != ErrorCode.None)
+                    if (usbEndpointReader.SubmitAsyncTransfer(readBuffer, 0, readBuffer.Length, tempo_espera, out usbReadTransfer) != ErrorCode.None)
                         throw new Exception("Submit Async Read Failed."); // Read
 
                     UsbTransfer usbWriteTransfer;
-                    if (usbEndpointWriter.SubmitAsyncTransfer(buffer_comando, 0, buffer_comando.Length, 15, out usbWriteTransfer) != ErrorCode.None)
+                    if (usbEndpointWriter.SubmitAsyncTransfer(buffer_comando, 0, buffer_comando.Length, tempo_espera, out usbWriteTransfer) != ErrorCode.None)
                     {
                         usbReadTransfer.Dispose();
                         throw new Exception("Submit Async Write Failed."); // Write
@@ -252,6 +254,8 @@ namespace HardwareDataLogger
                         Thread.Sleep(1);
                     }
 
+                    usbWriteTransfer.AsyncWaitHandle.WaitOne(tempo_espera, false);
+                    usbReadTransfer.AsyncWaitHandle.WaitOne(tempo_espera, false);
                     if (!usbWriteTransfer.IsCompleted) 
                         usbWriteTransfer.Cancel();
                     if (!usbReadTransfer.IsCompleted) 
@@ -637,7 +641,7 @@ namespace HardwareDataLogger
         {
             float outFuelMinDouble = 0;
             if ((outFuelMin != null) && (outFuelMin != String.Empty))
-                outFuelMinDouble = float.Parse(outFuelMin);
+                outFuelMinDouble = float.Parse(outFuelMin, CultureInfo.InvariantCulture) * 100;
 
             int val1 = (int)Math.Round(outFuelMinDouble);
             int val1_l = val1 & 0xFF;
@@ -646,7 +650,7 @@ namespace HardwareDataLogger
 
             float outFuelMaxDouble = 0;
             if ((outFuelMax != null) && (outFuelMax != String.Empty))
-                outFuelMaxDouble = float.Parse(outFuelMax);
+                outFuelMaxDouble = float.Parse(outFuelMax, CultureInfo.InvariantCulture) * 100;
 
             int val2 = (int)Math.Round(outFuelMaxDouble);
             int val2_l = val2 & 0xFF;
@@ -655,7 +659,7 @@ namespace HardwareDataLogger
 
             float minFuelSensorDouble = 0;
             if ((minFuelSensor != null) && (minFuelSensor != String.Empty))
-                minFuelSensorDouble = float.Parse(minFuelSensor);
+                minFuelSensorDouble = float.Parse(minFuelSensor, CultureInfo.InvariantCulture) * 100;
 
             int val3 = (int)Math.Round(minFuelSensorDouble);
             int val3_l = val3 & 0xFF;
@@ -665,7 +669,7 @@ namespace HardwareDataLogger
 
             float maxFuelSensorDouble = 0;
             if ((maxFuelSensor != null) && (maxFuelSensor != String.Empty))
-                maxFuelSensorDouble = float.Parse(maxFuelSensor);
+                maxFuelSensorDouble = float.Parse(maxFuelSensor, CultureInfo.InvariantCulture) * 100;
 
             int val4 = (int)Math.Round(maxFuelSensorDouble);
             int val4_l = val4 & 0xFF;
@@ -675,14 +679,14 @@ namespace HardwareDataLogger
             string comandoSend = "67,78,71,1,0,2," + val1_h.ToString() + "," + val1_l.ToString() + "," + val2_h.ToString() + "," + val2_l.ToString()
                 + "," + val3_h.ToString() + "," + val3_l.ToString() + "," + val4_h.ToString() + "," + val4_l.ToString();
 
-            return send_comando(comandoSend, 128, 100, true).ToString();
+            return string.Join(",", send_comando(comandoSend, 128, 100, true));
         }
 
         public static string send_setup_oil_pressure(string minOilSensor, string maxOilSensor, string outOilMin, string outOilMax)
         {
             float outOilMinDouble = 0;
             if ((outOilMin != null) && (outOilMin != String.Empty))
-                outOilMinDouble = float.Parse(outOilMin);
+                outOilMinDouble = float.Parse(outOilMin, CultureInfo.InvariantCulture) * 100;
 
             int val1 = (int)Math.Round(outOilMinDouble);
             int val1_l = val1 & 0xFF;
@@ -691,7 +695,7 @@ namespace HardwareDataLogger
 
             float outOilMaxDouble = 0;
             if ((outOilMax != null) && (outOilMax != String.Empty))
-                outOilMaxDouble = float.Parse(outOilMax);
+                outOilMaxDouble = float.Parse(outOilMax, CultureInfo.InvariantCulture) * 100;
 
             int val2 = (int)Math.Round(outOilMaxDouble);
             int val2_l = val2 & 0xFF;
@@ -700,7 +704,7 @@ namespace HardwareDataLogger
 
             float minOilSensorDouble = 0;
             if ((minOilSensor != null) && (minOilSensor != String.Empty))
-                minOilSensorDouble = float.Parse(minOilSensor);
+                minOilSensorDouble = float.Parse(minOilSensor, CultureInfo.InvariantCulture) * 100;
 
             int val3 = (int)Math.Round(minOilSensorDouble);
             int val3_l = val3 & 0xFF;
@@ -710,7 +714,7 @@ namespace HardwareDataLogger
 
             float maxOilSensorDouble = 0;
             if ((maxOilSensor != null) && (maxOilSensor != String.Empty))
-                maxOilSensorDouble = float.Parse(maxOilSensor);
+                maxOilSensorDouble = float.Parse(maxOilSensor, CultureInfo.InvariantCulture) * 100;
 
             int val4 = (int)Math.Round(maxOilSensorDouble);
             int val4_l = val4 & 0xFF;
@@ -720,14 +724,14 @@ namespace HardwareDataLogger
             string comandoSend = "67,78,71,1,0,3," + val1_h.ToString() + "," + val1_l.ToString() + "," + val2_h.ToString() + "," + val2_l.ToString()
                 + "," + val3_h.ToString() + "," + val3_l.ToString() + "," + val4_h.ToString() + "," + val4_l.ToString();
 
-            return send_comando(comandoSend, 128, 100, true).ToString();
+            return string.Join(",", send_comando(comandoSend, 128, 100, true));
         }
 
         public static string send_setup_aux_pressure(string minAuxPressure, string maxAuxPressure, string outAuxPressureMin, string outAuxPressureMax)
         {
             float outAuxPressureMinDouble = 0;
             if ((outAuxPressureMin != null) && (outAuxPressureMin != String.Empty)) 
-                outAuxPressureMinDouble  = float.Parse(outAuxPressureMin);
+                outAuxPressureMinDouble  = float.Parse(outAuxPressureMin, CultureInfo.InvariantCulture) * 100;
 
             int val1 = (int)Math.Round(outAuxPressureMinDouble);
             int val1_l = val1 & 0xFF;
@@ -736,7 +740,7 @@ namespace HardwareDataLogger
 
             float outAuxPressureMaxDouble = 0;
             if ((outAuxPressureMax != null) && (outAuxPressureMax != String.Empty))
-                outAuxPressureMaxDouble = float.Parse(outAuxPressureMax);
+                outAuxPressureMaxDouble = float.Parse(outAuxPressureMax, CultureInfo.InvariantCulture) * 100;
 
             int val2 = (int)Math.Round(outAuxPressureMaxDouble);
             int val2_l = val2 & 0xFF;
@@ -745,7 +749,7 @@ namespace HardwareDataLogger
 
             float minAuxPressureDouble = 0;
             if ((minAuxPressure != null) && (minAuxPressure != String.Empty))
-                minAuxPressureDouble = float.Parse(minAuxPressure);
+                minAuxPressureDouble = float.Parse(minAuxPressure, CultureInfo.InvariantCulture) * 100;
 
             int val3 = (int)Math.Round(minAuxPressureDouble);
             int val3_l = val3 & 0xFF;
@@ -755,7 +759,7 @@ namespace HardwareDataLogger
 
             float maxAuxPressureDouble = 0;
             if ((maxAuxPressure != null) && (maxAuxPressure != String.Empty))
-                maxAuxPressureDouble = float.Parse(maxAuxPressure);
+                maxAuxPressureDouble = float.Parse(maxAuxPressure, CultureInfo.InvariantCulture) * 100;
 
             int val4 = (int)Math.Round(maxAuxPressureDouble);
             int val4_l = val4 & 0xFF;
@@ -765,7 +769,7 @@ namespace HardwareDataLogger
             string comandoSend = "67,78,71,1,0,7," + val1_h.ToString() + "," + val1_l.ToString() + "," + val2_h.ToString() + "," + val2_l.ToString()
                 + "," + val3_h.ToString() + "," + val3_l.ToString() + "," + val4_h.ToString() + "," + val4_l.ToString();
 
-            return send_comando(comandoSend, 128, 100, true).ToString();
+            return string.Join(",", send_comando(comandoSend, 128, 100, true));
         }
 
         public static string send_setup_pulse_per_lap(string pulse, string volta)
@@ -781,7 +785,7 @@ namespace HardwareDataLogger
 
             float voltaDouble = 0;
             if ((volta != null) && (volta != String.Empty))
-                voltaDouble = float.Parse(volta);
+                voltaDouble = float.Parse(volta, CultureInfo.InvariantCulture) * 100;
 
 
             int val5 = (int)Math.Round(voltaDouble);
@@ -794,7 +798,7 @@ namespace HardwareDataLogger
                 val5_h.ToString() + "," + 
                 val5_l.ToString();
 
-            return send_comando(comandoSend, 128, 100, true).ToString();
+            return string.Join(",", send_comando(comandoSend, 128, 100, true));
         }
 
         public static string send_setup_trigger_of_RPM(string idxStr)
@@ -808,13 +812,13 @@ namespace HardwareDataLogger
 
             string comandoSend = "67,78,71,1,0,6," + idx_h.ToString() + "," + idx_l.ToString();
 
-            return send_comando(comandoSend, 128, 100, true).ToString();
+            return string.Join(",", send_comando(comandoSend, 128, 100, true));
         }
 
         public static string clear_data_logger()
         {
             send_pass_to_unblock();
-            return send_comando("69,82,83,1,0,0", 128, 10, true).ToString();
+            return string.Join(",", send_comando("69,82,83,1,0,0", 128, 10, true));
 
         }
 

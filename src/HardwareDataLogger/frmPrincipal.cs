@@ -26,7 +26,7 @@ namespace HardwareDataLogger
         private int escala_count;
         private Leitura leitura_chart = new Leitura();
         private int ultima_leitura_selecionada;
-        List<double> escalas;
+        List<double> escalas = new List<double>();
         private List<Zoom_Grafico> zoom_grafico = new List<Zoom_Grafico>();
         
         static bool scroll_bar_change = false;
@@ -96,8 +96,8 @@ namespace HardwareDataLogger
             lblEntradaOnOff.ForeColor = chartRegistro.Series["SeriesEntradaOnOff"].Color;
             chkFatorLambda.ForeColor = chartRegistro.Series["SeriesFatorLambda"].Color;
             lblFatorLambda.ForeColor = chartRegistro.Series["SeriesFatorLambda"].Color;
-            chkCorrecaoSonda.ForeColor = chartRegistro.Series["SeriesFatorLambda"].Color;
-            lblCorrecaoSonda.ForeColor = chartRegistro.Series["SeriesFatorLambda"].Color;
+            chkCorrecaoSonda.ForeColor = chartRegistro.Series["SeriesCorrecaoSonda"].Color;
+            lblCorrecaoSonda.ForeColor = chartRegistro.Series["SeriesCorrecaoSonda"].Color;
             chkPressaoAdmissao.ForeColor = chartRegistro.Series["SeriesPressaoAdmissao"].Color;
             lblPressaoAdmissao.ForeColor = chartRegistro.Series["SeriesPressaoAdmissao"].Color;
             chkPressaoAuxiliar.ForeColor = chartRegistro.Series["SeriesPressaoAuxiliar"].Color;
@@ -769,8 +769,8 @@ namespace HardwareDataLogger
                     objResposta.Close();
 
                     int aux;
-                    double dblServidor;
-                    double dblAtual;
+                    Version verServidor;
+                    Version verAtual;
 
                     //Verifica se existe arquivo, caso contrário usa as versões originais
                     string path = path_aplicacao + @"config.ini";
@@ -780,12 +780,12 @@ namespace HardwareDataLogger
                         string[] strArquivoVersao = File.ReadAllLines(path);
 
                         aux = strConteudo[3].IndexOf(@"=", 0) + 1;
-                        dblServidor = Convert.ToDouble(strConteudo[3].Substring(aux, strConteudo[3].Length - aux).Replace(".", ""));
+                        verServidor = new Version(strConteudo[3].Substring(aux, strConteudo[3].Length - aux));
 
                         aux = strArquivoVersao[1].IndexOf(@"=", 0) + 1;
-                        dblAtual = Convert.ToDouble(strArquivoVersao[1].Substring(aux, strArquivoVersao[1].Length - aux).Replace(".", ""));
+                        verAtual = new Version(strArquivoVersao[1].Substring(aux, strArquivoVersao[1].Length - aux));
 
-                        if (dblServidor > dblAtual)
+                        if (verServidor > verAtual)
                         {
                             WebClient webClientFW = new WebClient();
                             webClientFW.DownloadFile(site + @"DLWB_v" + strConteudo[3].Substring(aux, strConteudo[3].Length - aux) + ".bin", path_aplicacao + @"DFU\\DLWB_v" + strConteudo[3].Substring(aux, strConteudo[3].Length - aux) + ".bin");
@@ -797,10 +797,10 @@ namespace HardwareDataLogger
                         var objVer = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
 
                         aux = strConteudo[1].IndexOf(@"=", 0) + 1;
-                        dblServidor = Convert.ToDouble(strConteudo[1].Substring(aux, strConteudo[1].Length - aux).Replace(".", ""));
-                        dblAtual = Convert.ToDouble(objVer.ToString().Replace(".", ""));
+                        verServidor = new Version(strConteudo[1].Substring(aux, strConteudo[1].Length - aux));
+                        verAtual = objVer;
 
-                        if (dblServidor > dblAtual)
+                        if (verServidor > verAtual)
                         {
                             string path_exe = Assembly.GetEntryAssembly().Location;
 
@@ -835,6 +835,8 @@ namespace HardwareDataLogger
                 HideWaitWindow();
                 atualizado = false;
                 HardwareLibrary.InformaErro("Não foi possível realizar a operação, tente novamente mais tarde!");
+                Cursor = Cursors.Default;
+                return;
             }
 
             Cursor = Cursors.Default;

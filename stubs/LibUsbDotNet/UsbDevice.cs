@@ -4,6 +4,7 @@
 // file; without it the bus is empty, as with the logger unplugged.
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using LibUsbDotNet.Main;
 
 namespace LibUsbDotNet.Main
@@ -38,6 +39,9 @@ namespace LibUsbDotNet.Main
         internal int Transferred;
         internal UsbTransfer(byte[] buffer, int offset, int count) { Buffer = buffer; Offset = offset; Count = count; }
         public bool IsCompleted { get; internal set; }
+        // Nothing completes later, so a wait sees the state the transfer is in when it begins.
+        private static readonly WaitHandle completa = new ManualResetEvent(true), pendente = new ManualResetEvent(false);
+        public WaitHandle AsyncWaitHandle { get { return IsCompleted ? completa : pendente; } }
         public ErrorCode Cancel() { if (!IsCompleted) { IsCompleted = true; return ErrorCode.IoCancelled; } return ErrorCode.None; }
         public ErrorCode Wait(out int transferredCount)
         {

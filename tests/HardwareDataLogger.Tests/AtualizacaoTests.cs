@@ -30,9 +30,13 @@ namespace HardwareDataLogger.Tests
                 ConfigIni("2.27");
                 Site(site.endereco);
                 Assert.Equal(new[] { "Não há novas atualizações disponíveis!" }, Usuario.Executa(() => Usuario.Tecla(tela, Keys.F11)));
+                // versions compare part by part: 2.27 on the site is older than 3.0
+                ConfigIni("3.0");
+                Assert.Equal(new[] { "Não há novas atualizações disponíveis!" }, Usuario.Executa(() => Usuario.Tecla(tela, Keys.F11)));
+                Assert.Equal("VERSAO_ATUAL_FW=3.0", File.ReadAllLines(Usuario.path_aplicacao + "config.ini")[1]);
+                ConfigIni("2.27");
                 site.Dispose();
-                Assert.Equal(new[] { "Não foi possível realizar a operação, tente novamente mais tarde!", "Não há novas atualizações disponíveis!" },
-                    Usuario.Executa(() => Usuario.Tecla(tela, Keys.F11)));
+                Assert.Equal(new[] { "Não foi possível realizar a operação, tente novamente mais tarde!" }, Usuario.Executa(() => Usuario.Tecla(tela, Keys.F11)));
                 Assert.Equal("VERSAO_ATUAL_FW=2.27", File.ReadAllLines(Usuario.path_aplicacao + "config.ini")[1]);
 
                 // a site that offers a newer program and fails to send it: the program stays where it was
@@ -41,8 +45,7 @@ namespace HardwareDataLogger.Tests
                 using (var sem_programa = new Usuario.Site(Path.GetDirectoryName(pasta)))
                 {
                     Site(sem_programa.endereco);
-                    Assert.Equal(new[] { "Não foi possível realizar a operação, tente novamente mais tarde!", "Não há novas atualizações disponíveis!" },
-                        Usuario.Executa(() => Usuario.Tecla(tela, Keys.F11)));
+                    Assert.Equal(new[] { "Não foi possível realizar a operação, tente novamente mais tarde!" }, Usuario.Executa(() => Usuario.Tecla(tela, Keys.F11)));
                 }
                 Assert.True(File.Exists(System.Reflection.Assembly.GetEntryAssembly().Location));
             }

@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -35,6 +37,22 @@ namespace HardwareDataLogger.Tests
                     d.Close();
                 });
                 Assert.Equal("12.50 0.75 4200", lido);
+
+                // where the machine writes decimals with a dot, the logger gets the same values
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                Usuario.Executa(() => Usuario.Tecla(tela, Keys.F5), d =>
+                {
+                    var configuracoes = (frmConfiguracoes)d;
+                    configuracoes.txtCombMaxBar.Text = "8.25";
+                    Usuario.Chama(configuracoes, "btnEnviar_Click", configuracoes, EventArgs.Empty);
+                    d.Close();
+                });
+                Usuario.Executa(() => Usuario.Tecla(tela, Keys.F5), d =>
+                {
+                    lido = ((frmConfiguracoes)d).txtCombMaxBar.Text + " " + ((frmConfiguracoes)d).txtOleoMinSensorV.Text;
+                    d.Close();
+                });
+                Assert.Equal("8.25 0.75", lido);
             }
         }
 
@@ -53,11 +71,15 @@ namespace HardwareDataLogger.Tests
             using (var configuracoes = new frmConfiguracoes())
             {
                 var campo = configuracoes.txtCombMaxSensorV;
-                foreach (var texto in new[] { "4,5", "4.5", "" })
+                foreach (var cultura in new[] { "pt-BR", "en-US" })
                 {
-                    campo.Text = texto;
-                    Usuario.Chama(configuracoes, "Formatar_campo_decimais", campo, EventArgs.Empty, 2);
-                    Assert.Equal(texto == "" ? "0.00" : "4.50", campo.Text);
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo(cultura);
+                    foreach (var texto in new[] { "4,5", "4.5", "" })
+                    {
+                        campo.Text = texto;
+                        Usuario.Chama(configuracoes, "Formatar_campo_decimais", campo, EventArgs.Empty, 2);
+                        Assert.Equal(texto == "" ? "0.00" : "4.50", campo.Text);
+                    }
                 }
                 campo.Text = "3000";
                 Usuario.Chama(configuracoes, "Formatar_campo_decimais", campo, EventArgs.Empty, 0);

@@ -124,8 +124,11 @@ namespace HardwareDataLogger.Tests
             Usuario.Memoria(duas_leituras);
             using (var tela = Usuario.AbrePrograma())
             {
-                Usuario.Executa(() => Usuario.Tecla(tela, Keys.F1));
                 var grafico = Usuario.Campo<Chart>(tela, "chartRegistro");
+                // the wheel before any reading leaves the chart shown
+                Usuario.Chama(tela, "chartRegistro_MouseWheel", grafico, new MouseEventArgs(MouseButtons.None, 0, 10, 10, 120));
+                Assert.True(grafico.Visible);
+                Usuario.Executa(() => Usuario.Tecla(tela, Keys.F1));
                 var eixo = grafico.ChartAreas[0].AxisX;
                 Action<double> passa_o_mouse = segundos =>
                 {

@@ -162,7 +162,7 @@ namespace HardwareDataLogger
 
                 formato += "}";
                 if (mtxt.Text.Trim() == string.Empty) mtxt.Text = "0";
-                mtxt.Text = string.Format(formato, Convert.ToDouble(mtxt.Text.Replace(".", ",")));
+                mtxt.Text = string.Format(formato, Convert.ToDouble(mtxt.Text.Replace(",", "."), CultureInfo.InvariantCulture));
                 mtxt.Text = mtxt.Text.Replace(",", ".");
             }
             catch
